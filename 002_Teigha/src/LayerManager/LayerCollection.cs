@@ -1,0 +1,59 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Teigha.DatabaseServices;
+
+namespace Teigha.LayerManager
+{
+  [Teigha.Runtime.Wrapper("AcArray<AcDbObjectId>")]
+  public sealed partial class LayerCollection : ICollection
+  {
+    LayerGroup m_pLyGroup;
+    unsafe OdArray<OdDbStub*>* m_coll;
+
+    internal unsafe OdArray<OdDbStub*>* GetImpObj()
+    {
+      return m_coll;
+    }
+
+    internal unsafe LayerCollection(IntPtr pCol, LayerGroup group)
+    {
+      m_coll = (OdArray<OdDbStub*>*)pCol.ToPointer();
+      // Keeps the owning group referenced so the native array stays alive while the collection is
+      // in use.
+      m_pLyGroup = group;
+    }
+
+    void ICollection.CopyTo(Array arr, int index)
+    {
+      int count = Count;
+      for (int i = 0; i < count; ++i)
+      {
+        ObjectId val = this[i];
+        arr.SetValue(val, index);
+        ++index;
+      }
+    }
+
+    bool ICollection.IsSynchronized
+    {
+      get { return false; }
+    }
+
+    object ICollection.SyncRoot
+    {
+      get { return null; }
+    }
+
+    public unsafe void CopyTo(ObjectId[] array, int index)
+    {
+      // Copies array.Length items rather than Count, so the target must be no longer than the
+      // collection allows from index.
+      for (int i = 0; i < array.Length; i++) 
+      {
+        ObjectId _t0 = new ObjectId(Module1.ObjectIdArrayGetAt(m_coll, (uint)i));
+        array[i + index] = _t0;
+      }
+    }
+  }
+}

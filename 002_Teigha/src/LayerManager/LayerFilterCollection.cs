@@ -1,0 +1,92 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using OdLy = OdDbLayerManager;
+
+namespace Teigha.LayerManager
+{
+  [Teigha.Runtime.Wrapper("AcArray<AcLyLayerFilter*>")]
+  public sealed partial class LayerFilterCollection : ICollection
+  {
+    /// <summary>
+    /// Keeps the owning filter referenced so the native array it holds outlives this collection.
+    /// </summary>
+    private LayerFilter m_pLayerFilter;
+    unsafe OdArray<OdLy.OdLyLayerFilter*>* m_coll;
+
+    internal unsafe LayerFilterCollection(IntPtr pCol, LayerFilter filter)
+    {
+      m_coll = (OdArray<OdLy.OdLyLayerFilter*>*)pCol.ToPointer();
+      m_pLayerFilter = filter;
+    }
+
+    internal unsafe OdArray<OdLy.OdLyLayerFilter*>* GetImpObj()
+    {
+      return m_coll;
+    }
+
+    void ICollection.CopyTo(Array arr, int index)
+    {
+      int count = Count;
+      for (int i = 0; i < count; ++i)
+      {
+        arr.SetValue(this[i], index);
+        ++index;
+      }
+    }
+
+    bool ICollection.IsSynchronized
+    {
+      get { return false; }
+    }
+
+    object ICollection.SyncRoot
+    {
+      get { return null; }
+    }
+
+    /// <summary>
+    /// Loops over array.Length, not Count; the filters are wrapped without ownership, so the native
+    /// array still owns them.
+    /// </summary>
+    public unsafe void CopyTo(LayerFilter[] array, int index)
+    {
+      for (int i = 0;i < array.Length; i++)
+      {
+        LayerFilter _t0;
+        {
+          IntPtr _t2 = new IntPtr(*Module1.LayerFilterArrayGetAt(m_coll, (uint)i));
+          // false means the wrapper does not delete the native filter when it is disposed.
+          _t0 = (LayerFilter)Teigha.Runtime.RXObject.Create(_t2, false);
+        }
+        array[i + index] = _t0;
+      }
+    }
+
+  }
+
+  sealed partial class LayerFilterCollectionEnumerator : IEnumerator
+  {
+    private LayerFilterCollection m_col;
+    private int m_i;
+
+    public LayerFilterCollectionEnumerator(LayerFilterCollection col)
+    {
+      m_col = col;
+      // Starts before the first element, so MoveNext must be called before reading the current
+      // item.
+      m_i = -1;
+    }
+
+    public bool MoveNext()
+    {
+      ++m_i;
+      return m_i < m_col.Count;
+    }
+
+    public void Reset()
+    {
+      m_i = -1;
+    }
+  }
+}

@@ -1,0 +1,21 @@
+namespace Teigha.Runtime
+{
+    #region Interfaces + Enumerations
+    /// <summary>
+    /// Implemented by extension modules: Initialize is called on load and Terminate on unload.
+    /// </summary>
+    public interface IExtensionApplication
+    {
+        //
+        // Summary:
+        //     Initializing application.
+        void Initialize();
+
+        //
+        // Summary:
+        //     Finalizing application.
+        void Terminate();
+    }
+
+}
+#endregion
