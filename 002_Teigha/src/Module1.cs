@@ -20,12 +20,12 @@ internal partial class Module1
     /// </summary>
     private const int ManagedHandleOffset = 16;
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("TD_Root", EntryPoint = "OdStringConstructCopy", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe OdString* OdStringConstruct(OdString* self, OdString* source);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
+    [DllImport("TD_Root", EntryPoint = "OdStringConstructChars", SetLastError = true, CallingConvention = CallingConvention.ThisCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     public static extern unsafe OdString* OdStringConstruct(OdString* self, ushort* source);
@@ -297,20 +297,20 @@ internal partial class Module1
     /// Converts .NET sharing, which lists what others may do, into native flags, which list what
     /// they are denied. Read-only sharing denies writes, and write-only sharing denies reads.
     /// </summary>
-    internal static Qualenix.FileShareMode ToFileShareMode(FileShare fileSharing)
+    internal static FileShareMode ToFileShareMode(FileShare fileSharing)
     {
         switch (fileSharing)
         {
             case FileShare.None:
-                return Qualenix.FileShareMode.kShareDenyReadWrite;
+                return FileShareMode.DenyReadWrite;
             case FileShare.Read:
-                return Qualenix.FileShareMode.kShareDenyWrite;
+                return FileShareMode.DenyWrite;
             case FileShare.Write:
-                return Qualenix.FileShareMode.kShareDenyRead;
+                return FileShareMode.DenyRead;
             // ReadWrite, Delete and Inheritable, and any combined flags, all fall through to deny
             // nothing.
             default:
-                return Qualenix.FileShareMode.kShareDenyNo;
+                return FileShareMode.DenyNo;
         }
     }
 
@@ -318,16 +318,16 @@ internal partial class Module1
     /// Read with shared reading denies others writing; exclusive read-write denies both; every
     /// other mode denies nothing.
     /// </summary>
-    internal static Qualenix.FileShareMode ToFileShareMode(FileOpenMode fileSharing)
+    internal static FileShareMode ToFileShareMode(FileOpenMode fileSharing)
     {
         switch (fileSharing)
         {
             case FileOpenMode.OpenForReadAndReadShare:
-                return Qualenix.FileShareMode.kShareDenyWrite;
+                return FileShareMode.DenyWrite;
             case FileOpenMode.OpenForReadAndWriteNoShare:
-                return Qualenix.FileShareMode.kShareDenyReadWrite;
+                return FileShareMode.DenyReadWrite;
             default:
-                return Qualenix.FileShareMode.kShareDenyNo;
+                return FileShareMode.DenyNo;
         }
     }
 

@@ -22,6 +22,8 @@ namespace Teigha.Export_Import
     /// </summary>
     internal unsafe uint* pal;
 
+    public mPDFExportParams() : base(new IntPtr(Module1.NewPDFExportParams()), true) { }
+
     internal unsafe TD_PDF_2D_EXPORT.PDFExportParams* GetImpObj()
     {
       return (TD_PDF_2D_EXPORT.PDFExportParams*)UnmanagedObject.ToPointer();
@@ -83,8 +85,7 @@ namespace Teigha.Export_Import
     {
       // Each read builds a new wrapper around the stored database pointer.
       get { return new Database(new IntPtr((*this.GetImpObj()).pDatabase), true); }
-      // The pointer is stored as an int, so it only round-trips where pointers fit in 32 bits.
-      set { OdRxObject* _t0 = (OdRxObject*)value.GetImpObj(); (*this.GetImpObj()).pDatabase = (int)_t0; }
+      set { OdRxObject* _t0 = (OdRxObject*)value.GetImpObj(); (*this.GetImpObj()).pDatabase = _t0; }
     }
 
     public PDFExportFlags Flags { get { return (PDFExportFlags)(this.GetImpObj()->flags); } set { this.GetImpObj()->flags = (PDFExportParams.PDFExportFlags)value; } }

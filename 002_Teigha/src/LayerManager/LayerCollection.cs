@@ -9,16 +9,16 @@ namespace Teigha.LayerManager
   public sealed partial class LayerCollection : ICollection
   {
     LayerGroup m_pLyGroup;
-    unsafe OdArray<OdDbStub*>* m_coll;
+    unsafe OdArray<IntPtr>* m_coll;
 
-    internal unsafe OdArray<OdDbStub*>* GetImpObj()
+    internal unsafe OdArray<IntPtr>* GetImpObj()
     {
       return m_coll;
     }
 
     internal unsafe LayerCollection(IntPtr pCol, LayerGroup group)
     {
-      m_coll = (OdArray<OdDbStub*>*)pCol.ToPointer();
+      m_coll = (OdArray<IntPtr>*)pCol.ToPointer();
       // Keeps the owning group referenced so the native array stays alive while the collection is
       // in use.
       m_pLyGroup = group;

@@ -12,15 +12,15 @@ namespace Teigha.LayerManager
     /// Keeps the owning filter referenced so the native array it holds outlives this collection.
     /// </summary>
     private LayerFilter m_pLayerFilter;
-    unsafe OdArray<OdLy.OdLyLayerFilter*>* m_coll;
+    unsafe OdArray<IntPtr>* m_coll;
 
     internal unsafe LayerFilterCollection(IntPtr pCol, LayerFilter filter)
     {
-      m_coll = (OdArray<OdLy.OdLyLayerFilter*>*)pCol.ToPointer();
+      m_coll = (OdArray<IntPtr>*)pCol.ToPointer();
       m_pLayerFilter = filter;
     }
 
-    internal unsafe OdArray<OdLy.OdLyLayerFilter*>* GetImpObj()
+    internal unsafe OdArray<IntPtr>* GetImpObj()
     {
       return m_coll;
     }

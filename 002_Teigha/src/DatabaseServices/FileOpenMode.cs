@@ -1,0 +1,8 @@
+namespace Teigha.DatabaseServices
+{
+    public enum FileOpenMode
+    {
+        OpenForReadAndReadShare,
+        OpenForReadAndWriteNoShare
+    }
+}
