@@ -15,7 +15,7 @@ namespace Teigha.DatabaseServices
             get { return GetImpObj()->m_properties.Length; }
         }
 
-        public unsafe DynamicBlockReferenceProperty this[int index]
+        internal unsafe DynamicBlockReferenceProperty this[int index]
         {
             get { return new DynamicBlockReferenceProperty(GetImpObj()->m_properties[index], false); }
         }

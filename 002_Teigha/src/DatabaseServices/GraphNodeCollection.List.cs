@@ -24,17 +24,6 @@ namespace Teigha.DatabaseServices
             get { return Nodes->Length; }
         }
 
-        public unsafe int Add(GraphNode value)
-        {
-            Nodes->Append(value.UnmanagedObject);
-            return Nodes->Length - 1;
-        }
-
-        public unsafe void Insert(int index, GraphNode value)
-        {
-            Nodes->InsertAt(index, value.UnmanagedObject);
-        }
-
         public unsafe void RemoveAt(int index)
         {
             Nodes->RemoveAt(index);
@@ -45,36 +34,7 @@ namespace Teigha.DatabaseServices
             Nodes->Clear();
         }
 
-        /// <summary>
-        /// The index of the node's native object in the array, or -1.
-        /// </summary>
-        public unsafe int IndexOf(GraphNode value)
-        {
-            for (int i = 0; i < Nodes->Length; i++)
-            {
-                if ((*Nodes)[i] == value.UnmanagedObject)
-                {
-                    return i;
-                }
-            }
-            return -1;
-        }
-
-        public bool Contains(GraphNode value)
-        {
-            return IndexOf(value) >= 0;
-        }
-
-        public void Remove(GraphNode value)
-        {
-            int index = IndexOf(value);
-            if (index >= 0)
-            {
-                RemoveAt(index);
-            }
-        }
-
-        public void ICollectionCopyTo(Array array, int index)
+        private void ICollectionCopyTo(Array array, int index)
         {
             for (int i = 0; i < Count; i++)
             {
@@ -95,29 +55,44 @@ namespace Teigha.DatabaseServices
             ICollectionCopyTo(array, index);
         }
 
-        int IList.Add(object value)
+        unsafe int IList.Add(object value)
         {
-            return Add((GraphNode)value);
+            Nodes->Append(((GraphNode)value).UnmanagedObject);
+            return Nodes->Length - 1;
         }
 
-        void IList.Insert(int index, object value)
+        unsafe void IList.Insert(int index, object value)
         {
-            Insert(index, (GraphNode)value);
+            Nodes->InsertAt(index, ((GraphNode)value).UnmanagedObject);
         }
 
-        void IList.Remove(object value)
+        /// <summary>
+        /// The index of the node's native object in the array, or -1.
+        /// </summary>
+        unsafe int IList.IndexOf(object value)
         {
-            Remove((GraphNode)value);
+            for (int i = 0; i < Nodes->Length; i++)
+            {
+                if ((*Nodes)[i] == ((GraphNode)value).UnmanagedObject)
+                {
+                    return i;
+                }
+            }
+            return -1;
         }
 
         bool IList.Contains(object value)
         {
-            return Contains((GraphNode)value);
+            return ((IList)this).IndexOf(value) >= 0;
         }
 
-        int IList.IndexOf(object value)
+        void IList.Remove(object value)
         {
-            return IndexOf((GraphNode)value);
+            int index = ((IList)this).IndexOf(value);
+            if (index >= 0)
+            {
+                RemoveAt(index);
+            }
         }
     }
 }

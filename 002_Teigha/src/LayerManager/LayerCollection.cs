@@ -47,9 +47,8 @@ namespace Teigha.LayerManager
 
     public unsafe void CopyTo(ObjectId[] array, int index)
     {
-      // Copies array.Length items rather than Count, so the target must be no longer than the
-      // collection allows from index.
-      for (int i = 0; i < array.Length; i++) 
+      // Copies Count items, from array[index] on.
+      for (int i = 0; i < Count; i++) 
       {
         ObjectId _t0 = new ObjectId(Module1.ObjectIdArrayGetAt(m_coll, (uint)i));
         array[i + index] = _t0;

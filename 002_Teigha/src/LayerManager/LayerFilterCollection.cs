@@ -46,12 +46,12 @@ namespace Teigha.LayerManager
     }
 
     /// <summary>
-    /// Loops over array.Length, not Count; the filters are wrapped without ownership, so the native
-    /// array still owns them.
+    /// Copies Count filters, from array[index] on; the filters are wrapped without ownership, so
+    /// the native array still owns them.
     /// </summary>
     public unsafe void CopyTo(LayerFilter[] array, int index)
     {
-      for (int i = 0;i < array.Length; i++)
+      for (int i = 0;i < Count; i++)
       {
         LayerFilter _t0;
         {
