@@ -37,7 +37,6 @@ namespace Filmstrip
         private readonly Panel mainImage = new Panel();
         private readonly Label description = new Label();
         private Color selectedHighlight = SystemColors.Highlight;
-        private StripLocation thumbsStripLocation;
         private int selectedImageID = NO_SELECTION_ID;
 
         public FilmstripControl()
@@ -49,6 +48,8 @@ namespace Filmstrip
             this.mainImage.Controls.Add(this.description);
             this.thumbsStrip.AutoScroll = true;
             this.thumbsStrip.WrapContents = false;
+            int stripSide = ThumbSize + 2 * ThumbBorder + SystemInformation.HorizontalScrollBarHeight + 6;
+            this.thumbsStrip.Size = new Size(stripSide, stripSide);
             // The strip is added last so that docking gives it its side before the main image
             // fills the rest.
             this.Controls.Add(this.mainImage);
@@ -84,14 +85,11 @@ namespace Filmstrip
 
         public StripLocation ThumbsStripLocation
         {
-            get { return this.thumbsStripLocation; }
+            get { return (StripLocation)this.thumbsStrip.Dock; }
             set
             {
-                this.thumbsStripLocation = value;
                 bool vertical = value == StripLocation.Left || value == StripLocation.Right;
                 this.thumbsStrip.FlowDirection = vertical ? FlowDirection.TopDown : FlowDirection.LeftToRight;
-                int side = ThumbSize + 2 * ThumbBorder + SystemInformation.HorizontalScrollBarHeight + 6;
-                this.thumbsStrip.Size = new Size(side, side);
                 this.thumbsStrip.Dock = (DockStyle)value;
             }
         }

@@ -9,15 +9,13 @@ namespace Teigha.DatabaseServices
 {
     #region CUnMgdDatabaseEventImpl class
     /// <summary>
-    /// The native-side reactor record that the engine notifies: the engine's own header, the
-    /// database it listens on, and at byte offset 16 (Module1.ManagedHandleOffset) the GCHandle of
-    /// its managed counterpart as a 32-bit value.
+    /// The native-side reactor record that the engine notifies: the engine's own part first, then
+    /// at byte offset 16 (Module1.ManagedHandleOffset) the GCHandle of its managed counterpart as a
+    /// 32-bit value.
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Size = 24)]
-    internal unsafe struct CUnMgdDatabaseEventImpl
+    internal struct CUnMgdDatabaseEventImpl
     {
-        [FieldOffset(8)]
-        internal OdDbDatabase* m_pDb;
         [FieldOffset(16)]
         internal int m_managedHandle;
     }
@@ -59,7 +57,6 @@ namespace Teigha.DatabaseServices
         {
             m_db = db;
             CUnMgdDatabaseEventImpl* record = Module1.New<CUnMgdDatabaseEventImpl>("CUnMgdDatabaseEventImpl");
-            record->m_pDb = db;
             record->m_managedHandle = (int)GCHandle.ToIntPtr(GCHandle.Alloc(this));
             Module1.AddReactor(db, record);
         }
