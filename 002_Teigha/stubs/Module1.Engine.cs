@@ -15,7 +15,7 @@ internal partial class Module1
     internal unsafe delegate void ReactorNotification(CUnMgdDatabaseEventImpl* reactor);
 
     /// <summary>
-    /// A zeroed block of unmanaged memory, which the engine never frees.
+    /// A zeroed block of unmanaged memory, which the engine frees only through Free.
     /// </summary>
     internal static unsafe void* Allocate(uint size)
     {
@@ -25,6 +25,11 @@ internal partial class Module1
             block[i] = 0;
         }
         return block;
+    }
+
+    internal static unsafe void Free(void* block)
+    {
+        Marshal.FreeHGlobal((IntPtr)block);
     }
 
     /// <summary>

@@ -167,20 +167,20 @@ namespace ATL
 namespace OdDbLayerManager
 {
     /// <summary>
-    /// A layer filter: the layer ids a group holds come first, then the nested filters.
+    /// A layer filter and the filters nested in it.
     /// </summary>
     public struct OdLyLayerFilter
     {
-        internal OdArray<IntPtr> m_layerIds;
         internal OdArray<IntPtr> m_nestedFilters;
     }
 
     /// <summary>
-    /// A layer group is a layer filter, so its pointer is also the pointer to its id array.
+    /// A layer group is a layer filter that also holds the ids of its layers.
     /// </summary>
     public struct OdLyLayerGroup
     {
         internal OdLyLayerFilter m_filter;
+        internal OdArray<IntPtr> m_layerIds;
     }
 }
 

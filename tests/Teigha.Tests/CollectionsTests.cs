@@ -67,8 +67,8 @@ public unsafe class CollectionsTests
     {
         OdLyLayerGroup* group = Module1.New<OdLyLayerGroup>("AcLyLayerGroup");
         OdDbStub* first = Module1.New<OdDbStub>("OdDbStub"), second = Module1.New<OdDbStub>("OdDbStub");
-        group->m_filter.m_layerIds.Append(new IntPtr(first));
-        group->m_filter.m_layerIds.Append(new IntPtr(second));
+        group->m_layerIds.Append(new IntPtr(first));
+        group->m_layerIds.Append(new IntPtr(second));
         IntPtr nestedGroup = new IntPtr(Module1.New<OdLyLayerGroup>("AcLyLayerGroup"));
         IntPtr nestedFilter = new IntPtr(Module1.New<OdLyLayerFilter>("AcLyLayerFilter"));
         group->m_filter.m_nestedFilters.Append(nestedGroup);
@@ -91,11 +91,11 @@ public unsafe class CollectionsTests
         Assert.IsType<LayerGroup>(filters[0]);
         Assert.Equal(typeof(LayerFilter), filters[1].GetType());
         Assert.Equal(new[] { nestedGroup, nestedFilter }, filters.Cast<LayerFilter>().Select(f => f.UnmanagedObject));
-        LayerFilter[] copiedFilters = new LayerFilter[2];
-        filters.CopyTo(copiedFilters, 0);
+        LayerFilter[] copiedFilters = new LayerFilter[3];
+        filters.CopyTo(copiedFilters, 1);
         object[] boxedFilters = new object[3];
         ((ICollection)filters).CopyTo(boxedFilters, 1);
-        Assert.Equal(nestedFilter, copiedFilters[1].UnmanagedObject);
+        Assert.Equal(nestedFilter, copiedFilters[2].UnmanagedObject);
         Assert.Equal(nestedGroup, ((LayerFilter)boxedFilters[1]).UnmanagedObject);
         Assert.Empty(((LayerGroup)filters[0]).LayerIds.Cast<ObjectId>());
     }

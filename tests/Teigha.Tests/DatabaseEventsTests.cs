@@ -16,6 +16,19 @@ public unsafe class DatabaseEventsTests
     }
 
     [Fact]
+    public void XrefOperationsAndTableBorderOverridesHaveValuesOfTheirOwn()
+    {
+        foreach (Type type in new[] { typeof(XrefOperation), typeof(TableStyleOverride) })
+        {
+            HashSet<int> values = new HashSet<int>();
+            foreach (object value in Enum.GetValues(type))
+            {
+                Assert.True(values.Add((int)value), type.Name + " repeats " + (int)value);
+            }
+        }
+    }
+
+    [Fact]
     public void HandlerReceivesTheNotificationsRaisedForItsDatabase()
     {
         OdDbDatabase* to = NewDatabase(), from = NewDatabase();

@@ -839,12 +839,7 @@ namespace Teigha.DatabaseServices
         TitleHorizontalInsideLineWeight = 0x47,
         TitleHorizontalBottomLineWeight = 0x48,
         TitleVerticalLeftLineWeight = 0x49,
-        /// <summary>
-        /// This member has the same value, 0x49, as TitleVerticalLeftLineWeight, and 0x4a is
-        /// unused. The two names cannot be told apart at run time, and ToString may print either
-        /// name.
-        /// </summary>
-        TitleVerticalInsideLineWeight = 0x49,
+        TitleVerticalInsideLineWeight = 0x4a,
         TitleVerticalRightLineWeight = 0x4b,
         HeaderHorizontalTopLineWeight = 0x4c,
         HeaderHorizontalInsideLineWeight = 0x4d,
@@ -1204,11 +1199,7 @@ namespace Teigha.DatabaseServices
         XrefReloadOperation,
         XrefResolveOperation,
         XrefUnloadOperation,
-        /// <summary>
-        /// XrefXBindOperation is set to 1, the same value as XrefBindOperation, so a switch cannot
-        /// tell the two apart. ToString of 1 may print either name.
-        /// </summary>
-        XrefXBindOperation = 1
+        XrefXBindOperation
     }
     
     public delegate void XrefPreXrefLockFileEventHandler(object sender, XrefPreXrefLockFileEventArgs e);

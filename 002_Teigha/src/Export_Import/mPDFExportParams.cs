@@ -116,8 +116,8 @@ namespace Teigha.Export_Import
     }
 
     /// <summary>
-    /// Write-only; each assignment allocates a new buffer and repacks every entry in the same byte
-    /// order as BackgroundColor.
+    /// Write-only; each assignment allocates a new buffer, repacks every entry in the same byte
+    /// order as BackgroundColor and frees the buffer of the assignment before.
     /// </summary>
     public System.Drawing.Color[] Palette
     {
@@ -127,12 +127,15 @@ namespace Teigha.Export_Import
         // Entry counts whose byte size would overflow 32 bits request uint.MaxValue bytes instead
         // of a wrapped size.
         uint count_bytes = (uint)count > 0x3fffffff ? uint.MaxValue : (uint)(count << 2);
+        uint* previous = this.pal;
         this.pal = (uint*)Module1.Allocate(count_bytes);
         for (int i = 0; i < count; i++)
         {
           this.pal[i] = (uint)value[i].R | (((uint)value[i].G | (((uint)value[i].B | ((uint)value[i].A << 8)) << 8)) << 8);
         }
         this.GetImpObj()->pPalette = pal;
+        if (previous != null)
+          Module1.Free(previous);
       }
     }
 

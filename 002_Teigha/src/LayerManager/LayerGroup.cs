@@ -13,9 +13,6 @@ namespace Teigha.LayerManager
     
     #endregion
 
-    /// <summary>
-    /// The layer group's native pointer is reused directly as the ID array behind LayerIds.
-    /// </summary>
     internal unsafe OdLy.OdLyLayerGroup* GetImpObj()
     {
       return (OdLy.OdLyLayerGroup*)UnmanagedObject.ToPointer();
@@ -29,7 +26,7 @@ namespace Teigha.LayerManager
     /// </summary>
     public unsafe LayerCollection LayerIds
     {
-      get { return new LayerCollection((IntPtr)GetImpObj(), this); }
+      get { return new LayerCollection((IntPtr)(&GetImpObj()->m_layerIds), this); }
     }
 
     #endregion
