@@ -243,7 +243,7 @@ internal partial class Module1
         if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pXrefBeginAttachedEvent != null)
         {
             mgd.m_pXrefBeginAttachedEvent(new Database(new IntPtr(pToDb), false),
-                new XrefBeginOperationEventArgs(new Database(new IntPtr(pFromDb), false), new string(fxl(filename))));
+                new XrefBeginOperationEventArgs(new Database(new IntPtr(pFromDb), false), new string(OdStringChars(filename))));
         }
     }
 
@@ -262,7 +262,7 @@ internal partial class Module1
         if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pXrefBeginRestoreEvent != null)
         {
             mgd.m_pXrefBeginRestoreEvent(new Database(new IntPtr(pToDb), false),
-                new XrefBeginOperationEventArgs(new Database(new IntPtr(pFromDb), false), new string(fxl(filename))));
+                new XrefBeginOperationEventArgs(new Database(new IntPtr(pFromDb), false), new string(OdStringChars(filename))));
         }
     }
 
@@ -335,7 +335,7 @@ internal partial class Module1
     /// The bool is marshaled as a single byte, as the U1 attribute specifies.
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static unsafe bool IsNotSameDatabase(ATL.aay* pointer, IAcadBaseDatabase* pT)
+    internal static unsafe bool IsNotSameDatabase(ATL.CComPtr* pointer, IAcadBaseDatabase* pT)
     {
         // Compares the first 32-bit word stored at the pointer with the database address.
         return new IntPtr(*(int*)pointer) != new IntPtr(pT);

@@ -85,7 +85,7 @@ internal partial class Module1
         return value;
     }
 
-    internal static unsafe char* fxl(OdString* value)
+    internal static unsafe char* OdStringChars(OdString* value)
     {
         return (char*)value;
     }

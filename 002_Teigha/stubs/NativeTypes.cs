@@ -159,7 +159,7 @@ public struct IAcadBaseDatabase
 
 namespace ATL
 {
-    public struct aay
+    public struct CComPtr
     {
     }
 }
