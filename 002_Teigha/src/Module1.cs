@@ -1,14 +1,11 @@
 using System;
 using System.IO;
-using System.CodeDom;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 using Teigha.Runtime;
 using Teigha.Geometry;
 using Teigha.Core;
-using _TLNs = Teigha.Runtime;
-using TNs = Teigha.Core;
 using Teigha.DatabaseServices;
 
 #region TD_Db wrap

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 using Teigha.Runtime;
-using _TLNs = Teigha.Runtime;
-using TNs = Teigha.Core;
 
 namespace Teigha.DatabaseServices
 {
