@@ -41,7 +41,7 @@ internal partial class Module1
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
         // The native reactor can fire for any database, so each callback forwards only when the
         // database matches the one this managed object is bound to and a handler is subscribed.
-        if ((IntPtr)mgd.m_db == (IntPtr)pDb && mgd.m_pAbortDxfOutEvent != null)
+        if (mgd.m_db == pDb && mgd.m_pAbortDxfOutEvent != null)
         {
             // The wrapper is created with false, the same as every other wrapper built from a
             // native pointer in these callbacks.
@@ -52,7 +52,7 @@ internal partial class Module1
     internal static unsafe void DxfOutComplete(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pDb && mgd.m_pDxfOutCompleteEvent != null)
+        if (mgd.m_db == pDb && mgd.m_pDxfOutCompleteEvent != null)
         {
             mgd.m_pDxfOutCompleteEvent(new Database(new IntPtr(pDb), false), new EventArgs());
         }
@@ -65,7 +65,7 @@ internal partial class Module1
     internal static unsafe void BeginInsert(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdString* blockName, OdDbDatabase* pFromDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pBeginInsertEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pBeginInsertEvent != null)
         {
             mgd.m_pBeginInsertEvent(new Database(new IntPtr(pToDb), false),
                 new BeginInsertEventArgs(new Database(new IntPtr(pFromDb), false)));
@@ -75,7 +75,7 @@ internal partial class Module1
     internal static unsafe void BeginInsert(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdGeMatrix3d* xfm, OdDbDatabase* pFromDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pBeginInsertEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pBeginInsertEvent != null)
         {
             mgd.m_pBeginInsertEvent(new Database(new IntPtr(pToDb), false),
                 new BeginInsertEventArgs(new Database(new IntPtr(pFromDb), false)));
@@ -85,7 +85,7 @@ internal partial class Module1
     internal static unsafe void InsertMappingAvailable(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdDbIdMapping* idMap, OdDbDatabase* pFromDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pInsertMappingAvailableEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pInsertMappingAvailableEvent != null)
         {
             // The native id map is wrapped in place with false rather than copied, so handlers see
             // the mapping the native operation is using.
@@ -97,7 +97,7 @@ internal partial class Module1
     internal static unsafe void InsertAborted(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pInsertAbortedEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pInsertAbortedEvent != null)
         {
             mgd.m_pInsertAbortedEvent(new Database(new IntPtr(pToDb), false), new EventArgs());
         }
@@ -106,7 +106,7 @@ internal partial class Module1
     internal static unsafe void InsertEnded(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pInsertEndedEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pInsertEndedEvent != null)
         {
             mgd.m_pInsertEndedEvent(new Database(new IntPtr(pToDb), false), new EventArgs());
         }
@@ -119,7 +119,7 @@ internal partial class Module1
     internal static unsafe void WblockNotice(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pFromDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pFromDb && mgd.m_pWblockNoticeEvent != null)
+        if (mgd.m_db == pFromDb && mgd.m_pWblockNoticeEvent != null)
         {
             // One wrapper serves as both the sender and the event argument, so handlers receive
             // the same instance twice.
@@ -131,7 +131,7 @@ internal partial class Module1
     internal static unsafe void BeginWblock(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdDbDatabase* pFromDb, OdGePoint3d* insertionPoint)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pBeginWblockSelectedObjectsEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pBeginWblockSelectedObjectsEvent != null)
         {
             // The insertion point is converted to a managed Point3d before the handler runs.
             Point3d point = new Point3d(insertionPoint);
@@ -147,7 +147,7 @@ internal partial class Module1
     internal static unsafe void BeginWblock(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdDbDatabase* pFromDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pBeginWblockEntireDatabaseEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pBeginWblockEntireDatabaseEvent != null)
         {
             mgd.m_pBeginWblockEntireDatabaseEvent(new Database(new IntPtr(pToDb), false),
                 new BeginWblockEntireDatabaseEventArgs(new Database(new IntPtr(pFromDb), false)));
@@ -157,7 +157,7 @@ internal partial class Module1
     internal static unsafe void WblockMappingAvailable(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdDbIdMapping* idMap, OdDbDatabase* pFromDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pWblockMappingAvailableEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pWblockMappingAvailableEvent != null)
         {
             mgd.m_pWblockMappingAvailableEvent(new Database(new IntPtr(pToDb), false),
                 new IdMappingEventArgs((IdMapping)RXObject.Create(new IntPtr(idMap), false)));
@@ -167,7 +167,7 @@ internal partial class Module1
     internal static unsafe void WblockAborted(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pWblockAbortedEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pWblockAbortedEvent != null)
         {
             mgd.m_pWblockAbortedEvent(new Database(new IntPtr(pToDb), false), new EventArgs());
         }
@@ -176,7 +176,7 @@ internal partial class Module1
     internal static unsafe void WblockEnded(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pWblockEndedEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pWblockEndedEvent != null)
         {
             mgd.m_pWblockEndedEvent(new Database(new IntPtr(pToDb), false), new EventArgs());
         }
@@ -188,7 +188,7 @@ internal partial class Module1
     internal static unsafe void BeginWblockObjects(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pFromDb, OdDbIdMapping* idMap)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pFromDb && mgd.m_pBeginWblockObjectsEvent != null)
+        if (mgd.m_db == pFromDb && mgd.m_pBeginWblockObjectsEvent != null)
         {
             Database fromDb = new Database(new IntPtr(pFromDb), false);
             mgd.m_pBeginWblockObjectsEvent(fromDb,
@@ -199,7 +199,7 @@ internal partial class Module1
     internal static unsafe void BeginDeepClone(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdDbIdMapping* idMap)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pBeginDeepCloneEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pBeginDeepCloneEvent != null)
         {
             mgd.m_pBeginDeepCloneEvent(new Database(new IntPtr(pToDb), false),
                 new IdMappingEventArgs((IdMapping)RXObject.Create(new IntPtr(idMap), false)));
@@ -216,7 +216,7 @@ internal partial class Module1
     internal static unsafe void PartialOpenNotice(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pDb && mgd.m_pPartialOpenNoticeEvent != null)
+        if (mgd.m_db == pDb && mgd.m_pPartialOpenNoticeEvent != null)
         {
             mgd.m_pPartialOpenNoticeEvent(new Database(new IntPtr(pDb), false), new EventArgs());
         }
@@ -237,7 +237,7 @@ internal partial class Module1
     internal static unsafe void XrefBeginAttached(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdString* filename, OdDbDatabase* pFromDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pXrefBeginAttachedEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pXrefBeginAttachedEvent != null)
         {
             mgd.m_pXrefBeginAttachedEvent(new Database(new IntPtr(pToDb), false),
                 new XrefBeginOperationEventArgs(new Database(new IntPtr(pFromDb), false), new string(OdStringChars(filename))));
@@ -247,7 +247,7 @@ internal partial class Module1
     internal static unsafe void XrefAttachEnded(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pXrefAttachEndedEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pXrefAttachEndedEvent != null)
         {
             mgd.m_pXrefAttachEndedEvent(new Database(new IntPtr(pToDb), false), new EventArgs());
         }
@@ -256,7 +256,7 @@ internal partial class Module1
     internal static unsafe void XrefBeginRestore(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb, OdString* filename, OdDbDatabase* pFromDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pXrefBeginRestoreEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pXrefBeginRestoreEvent != null)
         {
             mgd.m_pXrefBeginRestoreEvent(new Database(new IntPtr(pToDb), false),
                 new XrefBeginOperationEventArgs(new Database(new IntPtr(pFromDb), false), new string(OdStringChars(filename))));
@@ -266,7 +266,7 @@ internal partial class Module1
     internal static unsafe void XrefRestoreAborted(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pXrefRestoreAbortedEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pXrefRestoreAbortedEvent != null)
         {
             mgd.m_pXrefRestoreAbortedEvent(new Database(new IntPtr(pToDb), false), new EventArgs());
         }
@@ -275,7 +275,7 @@ internal partial class Module1
     internal static unsafe void XrefRestoreEnded(CUnMgdDatabaseEventImpl* impl, OdDbDatabase* pToDb)
     {
         CMgdDatabaseEventImpl mgd = GetManagedImpl(impl);
-        if ((IntPtr)mgd.m_db == (IntPtr)pToDb && mgd.m_pXrefRestoreEndedEvent != null)
+        if (mgd.m_db == pToDb && mgd.m_pXrefRestoreEndedEvent != null)
         {
             mgd.m_pXrefRestoreEndedEvent(new Database(new IntPtr(pToDb), false), new EventArgs());
         }
