@@ -79,13 +79,13 @@ namespace Teigha.Export_Import
     /// Enabling PRC clears hidden-line removal and forces exportVersions to 16; setting Disabled
     /// leaves both as they were.
     /// </summary>
-    public PRCSupport PRCMode { get { return (PRCSupport)this.GetImpObj()->PRCMode; } set { PDFExportParams* _out = this.GetImpObj(); if (PRCSupport.Disabled != value) { this.GetImpObj()->flags &= ~PDFExportParams.PDFExportFlags.kHiddenLine; _out->exportVersions = 16; } _out->PRCMode = (int)value; } }
+    public PRCSupport PRCMode { get { return (PRCSupport)this.GetImpObj()->PRCMode; } set { PDFExportParams* settings = this.GetImpObj(); if (PRCSupport.Disabled != value) { settings->flags &= ~PDFExportParams.PDFExportFlags.kHiddenLine; settings->exportVersions = 16; } settings->PRCMode = (int)value; } }
 
     public Database Database
     {
       // Each read builds a new wrapper around the stored database pointer.
-      get { return new Database(new IntPtr((*this.GetImpObj()).pDatabase), true); }
-      set { OdRxObject* _t0 = (OdRxObject*)value.GetImpObj(); (*this.GetImpObj()).pDatabase = _t0; }
+      get { return new Database(new IntPtr(this.GetImpObj()->pDatabase), true); }
+      set { this.GetImpObj()->pDatabase = (OdRxObject*)value.GetImpObj(); }
     }
 
     public PDFExportFlags Flags { get { return (PDFExportFlags)(this.GetImpObj()->flags); } set { this.GetImpObj()->flags = (PDFExportParams.PDFExportFlags)value; } }
@@ -97,7 +97,7 @@ namespace Teigha.Export_Import
       {
         // The native value packs R in bits 0-7, G in 8-15, B in 16-23 and A in 24-31; for example
         // 0x80FF0000 reads as A=128, R=0, G=0, B=255.
-        uint color = (uint)(*this.GetImpObj()).backgroundColor;
+        uint color = (uint)this.GetImpObj()->backgroundColor;
         return System.Drawing.Color.FromArgb( 
           (byte)(color >> 24), //A, 
           (byte)(color), 
@@ -147,45 +147,43 @@ namespace Teigha.Export_Import
     {
       set
       {
-        PDFExportParams* _t0 = this.GetImpObj();
-        PRCCompressionLevel _t1 = new PRCCompressionLevel();
-        if ((int)((*_t0).exportPRCCompressionOptions & 4) != 0)
-          _t1 = (PRCCompressionLevel)((*_t0).exportPRCCompressionOptions & 3);
+        PDFExportParams* settings = this.GetImpObj();
+        PRCCompressionLevel level = new PRCCompressionLevel();
+        if ((settings->exportPRCCompressionOptions & 4) != 0)
+          level = (PRCCompressionLevel)(settings->exportPRCCompressionOptions & 3);
         // The tessellation bit is kept as it was, so turning B-rep compression off does not also
         // turn off tessellation compression.
-        bool _t2 = (int)((*_t0).exportPRCCompressionOptions >> 3 & 1) != 0;
-        PDFExportParams* _out = this.GetImpObj();
-        if (value == true || _t2 == true)
+        bool tessellation = (settings->exportPRCCompressionOptions >> 3 & 1) != 0;
+        if (value || tessellation)
         {
-          this.GetImpObj()->exportPRCCompressionOptions = (int)_t1;
-          if (value == true)
+          settings->exportPRCCompressionOptions = (int)level;
+          if (value)
           {
-            _out->exportPRCCompressionOptions = (int)_t1 | 4;
+            settings->exportPRCCompressionOptions = (int)level | 4;
           }
           else
           {
-            _out->exportPRCCompressionOptions = (int)_t1 & ~4;
+            settings->exportPRCCompressionOptions = (int)level & ~4;
           }
-          if (_t2 == true)
+          if (tessellation)
           {
-            _out->exportPRCCompressionOptions = _out->exportPRCCompressionOptions | 8;
+            settings->exportPRCCompressionOptions = settings->exportPRCCompressionOptions | 8;
           }
           else
           {
-            _out->exportPRCCompressionOptions = _out->exportPRCCompressionOptions & ~8;
+            settings->exportPRCCompressionOptions = settings->exportPRCCompressionOptions & ~8;
           }
         }
         else
         {
           // With both switches off, bits 4 and 8 are cleared and the level bits are left
           // untouched.
-          _out->exportPRCCompressionOptions = _out->exportPRCCompressionOptions & ~12;
+          settings->exportPRCCompressionOptions = settings->exportPRCCompressionOptions & ~12;
         }
       }
       get
       {
-        int _t0 = (int)this.GetImpObj()->exportPRCCompressionOptions;
-        return (uint)(_t0 >> 2 & 1) != 0;
+        return (this.GetImpObj()->exportPRCCompressionOptions >> 2 & 1) != 0;
       }
     }
 
@@ -196,27 +194,27 @@ namespace Teigha.Export_Import
     {
       set
       {
-        int __tmp1 = 4 | (int)value;
-        PDFExportParams* _out = this.GetImpObj();
-        bool _t2 = (int)(_out->exportPRCCompressionOptions >> 3 & 1) != 0;
-        _out->exportPRCCompressionOptions = __tmp1;
-        if (_t2 == true)
+        int options = 4 | (int)value;
+        PDFExportParams* settings = this.GetImpObj();
+        bool tessellation = (settings->exportPRCCompressionOptions >> 3 & 1) != 0;
+        settings->exportPRCCompressionOptions = options;
+        if (tessellation)
         {
-          _out->exportPRCCompressionOptions = __tmp1 | 8;
+          settings->exportPRCCompressionOptions = options | 8;
         }
         else
         {
-          _out->exportPRCCompressionOptions = __tmp1 & ~8;
+          settings->exportPRCCompressionOptions = options & ~8;
         }
       }
       get
       {
-        int _t0 = (int)this.GetImpObj()->exportPRCCompressionOptions;
-        PRCCompressionLevel _t1 = new PRCCompressionLevel();
+        int options = this.GetImpObj()->exportPRCCompressionOptions;
+        PRCCompressionLevel level = new PRCCompressionLevel();
         // Without bit 4 the level reads as the default enum value, whatever bits 0-1 hold.
-        if ((uint)(_t0 & 4) != 0)
-          _t1 = (PRCCompressionLevel)(uint)(_t0 & 3);
-        return _t1;
+        if ((options & 4) != 0)
+          level = (PRCCompressionLevel)(options & 3);
+        return level;
       }
     }
 
@@ -228,44 +226,44 @@ namespace Teigha.Export_Import
     {
       set
       {
-        PDFExportParams* _out = this.GetImpObj();
-        PRCCompressionLevel _t0 = new PRCCompressionLevel();
-        bool _t1;
-        if ((int)((*_out).exportPRCCompressionOptions & 4) != 0)
+        PDFExportParams* settings = this.GetImpObj();
+        PRCCompressionLevel level = new PRCCompressionLevel();
+        bool brep;
+        if ((settings->exportPRCCompressionOptions & 4) != 0)
         {
-          _t0 = (PRCCompressionLevel)((*_out).exportPRCCompressionOptions & 3);
-          _t1 = true;
+          level = (PRCCompressionLevel)(settings->exportPRCCompressionOptions & 3);
+          brep = true;
         }
         else
         {
-          _t1 = false;
+          brep = false;
         }
-        if (_t1 == true  || value == true)
+        if (brep || value)
         {
-          _out->exportPRCCompressionOptions = (int)_t0;
-          if (_t1 == true)
+          settings->exportPRCCompressionOptions = (int)level;
+          if (brep)
           {
-            _out->exportPRCCompressionOptions = (int)_t0 | 4;
+            settings->exportPRCCompressionOptions = (int)level | 4;
           }
           else
           {
-            _out->exportPRCCompressionOptions = (int)_t0 & ~4;
+            settings->exportPRCCompressionOptions = (int)level & ~4;
           }
-          if (value == true)
+          if (value)
           {
-            _out->exportPRCCompressionOptions = _out->exportPRCCompressionOptions | 8;
+            settings->exportPRCCompressionOptions = settings->exportPRCCompressionOptions | 8;
           }
           else
           {
-            _out->exportPRCCompressionOptions = _out->exportPRCCompressionOptions & ~8;
+            settings->exportPRCCompressionOptions = settings->exportPRCCompressionOptions & ~8;
           }
         }
         else
         {
-          _out->exportPRCCompressionOptions = _out->exportPRCCompressionOptions & ~12;
+          settings->exportPRCCompressionOptions = settings->exportPRCCompressionOptions & ~12;
         }
       }
-      get { return (uint)(this.GetImpObj()->exportPRCCompressionOptions >> 3 & 1) != 0; }
+      get { return (this.GetImpObj()->exportPRCCompressionOptions >> 3 & 1) != 0; }
     }
 
     #region UsePrcViewBackground
@@ -280,10 +278,10 @@ namespace Teigha.Export_Import
         else
         {
           // Turning the flag on keeps the previously stored colour.
-          int   _t0 = this.GetImpObj()->add_backgroundColor;
-          PDFExportParams*  _out = this.GetImpObj();
-          _out->add_backgroundChanged = 1;
-          _out->add_backgroundColor = _t0;
+          int color = this.GetImpObj()->add_backgroundColor;
+          PDFExportParams* settings = this.GetImpObj();
+          settings->add_backgroundChanged = 1;
+          settings->add_backgroundColor = color;
         }
       }
       get { return this.GetImpObj()->add_backgroundChanged != 0; }
@@ -293,15 +291,15 @@ namespace Teigha.Export_Import
     {
       set
       {
-        uint _t1 = (uint)(value.R | ((value.G | ((value.B | ((uint)value.A << 8)) << 8)) << 8));
-        PDFExportParams*  _out = this.GetImpObj();
+        uint color = (uint)(value.R | ((value.G | ((value.B | ((uint)value.A << 8)) << 8)) << 8));
+        PDFExportParams* settings = this.GetImpObj();
         // Assigning a colour also turns UsePrcViewBackground on.
-        _out->add_backgroundChanged = 1;
-        _out->add_backgroundColor = (int)_t1;
+        settings->add_backgroundChanged = 1;
+        settings->add_backgroundColor = (int)color;
       }
       get
       {
-        uint color = (uint)(*this.GetImpObj()).add_backgroundColor;
+        uint color = (uint)this.GetImpObj()->add_backgroundColor;
         return System.Drawing.Color.FromArgb( 
           (byte)(color >> 24), //A, 
           (byte)(color), 
@@ -319,19 +317,17 @@ namespace Teigha.Export_Import
     {
       get
       {
-        StringCollection _t2 = new StringCollection();
-        OdString* _t0 = Module1.OdStringArrayBegin(&GetImpObj()->m_akLayouts);
-        PDFExportParams* _t1 = GetImpObj();
-        if (_t0 != Module1.OdStringArrayEnd(&_t1->m_akLayouts))
+        StringCollection layouts = new StringCollection();
+        OdString* layout = Module1.OdStringArrayBegin(&GetImpObj()->m_akLayouts);
+        if (layout != Module1.OdStringArrayEnd(&GetImpObj()->m_akLayouts))
         {
           do
           {
-            _t2.Add(new String((char*)_t0));
-            _t0++;
-            _t1 = GetImpObj();
-          } while (_t0 != Module1.OdStringArrayEnd(&_t1->m_akLayouts));
+            layouts.Add(new String((char*)layout));
+            layout++;
+          } while (layout != Module1.OdStringArrayEnd(&GetImpObj()->m_akLayouts));
         }
-        return _t2;
+        return layouts;
       }
     }
 
@@ -339,24 +335,19 @@ namespace Teigha.Export_Import
     {
       get 
       {
-        Teigha.GraphicsSystem.PageParamsCollection  _t2 = new Teigha.GraphicsSystem.PageParamsCollection();
-        OdGsPageParams*  _t0 = Module1.PageParamsArrayBegin(&this.GetImpObj()->m_akGsPageParams);
-        PDFExportParams*  _t1 = this.GetImpObj();
-        if (_t0 != Module1.PageParamsArrayEnd(&_t1->m_akGsPageParams))
+        Teigha.GraphicsSystem.PageParamsCollection pages = new Teigha.GraphicsSystem.PageParamsCollection();
+        OdGsPageParams* page = Module1.PageParamsArrayBegin(&this.GetImpObj()->m_akGsPageParams);
+        if (page != Module1.PageParamsArrayEnd(&this.GetImpObj()->m_akGsPageParams))
         {
           do
           {
-            {
-              IntPtr _t3 = new IntPtr(_t0); 
-              _t2.Add(new Teigha.GraphicsSystem.PageParams(_t3, true));
-            }
+            pages.Add(new Teigha.GraphicsSystem.PageParams(new IntPtr(page), true));
             // Steps by a fixed 48-byte element size, which has to match the native OdGsPageParams
             // layout.
-            _t0 = (OdGsPageParams*)((byte*)_t0 + 48);
-            _t1 = this.GetImpObj();
-          } while (_t0 != Module1.PageParamsArrayEnd(&_t1->m_akGsPageParams));
+            page = (OdGsPageParams*)((byte*)page + 48);
+          } while (page != Module1.PageParamsArrayEnd(&this.GetImpObj()->m_akGsPageParams));
         }
-        return _t2;
+        return pages;
 
       }
 
@@ -364,16 +355,16 @@ namespace Teigha.Export_Import
       {
         // Appends to the existing pages without clearing them first, so assigning twice duplicates
         // entries.
-        foreach (Teigha.GraphicsSystem.PageParams var_pp in value)
+        foreach (Teigha.GraphicsSystem.PageParams page in value)
         {
-          Module1.PageParamsArrayAppend(&GetImpObj()->m_akGsPageParams, var_pp.GetImpObj());
+          Module1.PageParamsArrayAppend(&GetImpObj()->m_akGsPageParams, page.GetImpObj());
         }
       }
     }
 
     public RXObject PRCContext
     {
-      get { return RXObject.Create(new IntPtr((*this.GetImpObj()).pThreadData), true); }
+      get { return RXObject.Create(new IntPtr(this.GetImpObj()->pThreadData), true); }
     }
 
     #endregion
