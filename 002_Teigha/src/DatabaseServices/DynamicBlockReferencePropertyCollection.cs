@@ -32,8 +32,7 @@ namespace Teigha.DatabaseServices
         /// </summary>
         internal unsafe TD_ManagedRuntime.BlockReferenceProperties* GetImpObj()
         {
-            IntPtr ptr = this.UnmanagedObject;
-            return ((TD_ManagedRuntime.BlockReferenceProperties*)((void*)ptr));
+            return (TD_ManagedRuntime.BlockReferenceProperties*)this.UnmanagedObject.ToPointer();
         }
 
         /// <summary>

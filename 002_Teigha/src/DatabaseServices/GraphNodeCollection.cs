@@ -13,8 +13,7 @@ namespace Teigha.DatabaseServices
         /// </summary>
         internal unsafe OdGiDrawableTraitsTmp* GetImpObj()
         {
-            IntPtr ptr = this.UnmanagedObject;
-            return ((OdGiDrawableTraitsTmp*)ptr.ToPointer());
+            return (OdGiDrawableTraitsTmp*)this.UnmanagedObject.ToPointer();
         }
 
         internal GraphNodeCollection(IntPtr unmanagedPointer,
@@ -83,12 +82,12 @@ namespace Teigha.DatabaseServices
             }
         }
 
-        protected bool get_IsSynchronized()
+        private bool get_IsSynchronized()
         {
             return false;
         }
 
-        protected object get_SyncRoot()
+        private object get_SyncRoot()
         {
             return null;
         }    

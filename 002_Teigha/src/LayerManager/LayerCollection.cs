@@ -50,8 +50,7 @@ namespace Teigha.LayerManager
       // Copies Count items, from array[index] on.
       for (int i = 0; i < Count; i++) 
       {
-        ObjectId _t0 = new ObjectId(Module1.ObjectIdArrayGetAt(m_coll, (uint)i));
-        array[i + index] = _t0;
+        array[i + index] = new ObjectId(Module1.ObjectIdArrayGetAt(m_coll, (uint)i));
       }
     }
   }

@@ -53,13 +53,9 @@ namespace Teigha.LayerManager
     {
       for (int i = 0;i < Count; i++)
       {
-        LayerFilter _t0;
-        {
-          IntPtr _t2 = new IntPtr(*Module1.LayerFilterArrayGetAt(m_coll, (uint)i));
-          // false means the wrapper does not delete the native filter when it is disposed.
-          _t0 = (LayerFilter)Teigha.Runtime.RXObject.Create(_t2, false);
-        }
-        array[i + index] = _t0;
+        IntPtr filter = new IntPtr(*Module1.LayerFilterArrayGetAt(m_coll, (uint)i));
+        // false means the wrapper does not delete the native filter when it is disposed.
+        array[i + index] = (LayerFilter)Teigha.Runtime.RXObject.Create(filter, false);
       }
     }
 

@@ -12,8 +12,7 @@ namespace Teigha.Runtime
         /// </summary>
         internal unsafe OdRxDictionary* GetImpObj()
         {
-            IntPtr ptr = this.UnmanagedObject;
-            return (OdRxDictionary*)ptr.ToPointer();
+            return (OdRxDictionary*)this.UnmanagedObject.ToPointer();
         }
 
         protected internal Dictionary(IntPtr unmanagedPointer, bool autoDelete)
