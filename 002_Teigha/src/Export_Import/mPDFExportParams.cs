@@ -79,7 +79,7 @@ namespace Teigha.Export_Import
     /// Enabling PRC clears hidden-line removal and forces exportVersions to 16; setting Disabled
     /// leaves both as they were.
     /// </summary>
-    public PRCSupport PRCMode { get { return (PRCSupport)this.GetImpObj()->PRCMode; } set { PDFExportParams* settings = this.GetImpObj(); if (PRCSupport.Disabled != value) { settings->flags &= ~PDFExportParams.PDFExportFlags.kHiddenLine; settings->exportVersions = 16; } settings->PRCMode = (int)value; } }
+    public PRCSupport PRCMode { get { return (PRCSupport)this.GetImpObj()->PRCMode; } set { PDFExportParams* settings = this.GetImpObj(); if (PRCSupport.Disabled != value) { settings->flags &= ~PDFExportParams.PDFExportFlags.kHiddenLine; settings->exportVersions = (int)PDFExportVersions.PDFv1_6; } settings->PRCMode = (int)value; } }
 
     public Database Database
     {
