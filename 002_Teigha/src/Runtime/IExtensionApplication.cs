@@ -1,6 +1,5 @@
 namespace Teigha.Runtime
 {
-    #region Interfaces + Enumerations
     /// <summary>
     /// Implemented by extension modules: Initialize is called on load and Terminate on unload.
     /// </summary>
@@ -18,4 +17,3 @@ namespace Teigha.Runtime
     }
 
 }
-#endregion
