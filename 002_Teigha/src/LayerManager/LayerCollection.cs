@@ -50,7 +50,7 @@ namespace Teigha.LayerManager
       // Copies Count items, from array[index] on.
       for (int i = 0; i < Count; i++) 
       {
-        array[i + index] = new ObjectId(Module1.ObjectIdArrayGetAt(m_coll, (uint)i));
+        array[i + index] = this[i];
       }
     }
   }

@@ -53,9 +53,7 @@ namespace Teigha.LayerManager
     {
       for (int i = 0;i < Count; i++)
       {
-        IntPtr filter = new IntPtr(*Module1.LayerFilterArrayGetAt(m_coll, (uint)i));
-        // false means the wrapper does not delete the native filter when it is disposed.
-        array[i + index] = (LayerFilter)Teigha.Runtime.RXObject.Create(filter, false);
+        array[i + index] = this[i];
       }
     }
 
